@@ -1407,7 +1407,7 @@ public class DaftarSoalTebakanUnik : Soal
 
 		level_14 [a] = new SoalKuis ();
 		level_14 [a].isi_soal = "Hewan apa yg bisa membaca";
-		level_14 [a].jawaban = "D";
+		level_14 [a].jawaban = "C";
 		level_14 [a].pilihanA = "Sapintar";
 		level_14 [a].pilihanB = "Burung Beo";
 		level_14 [a].pilihanC = "Kutu Buku";
@@ -3494,7 +3494,7 @@ public class DaftarSoalTebakanUnik : Soal
 		
 		level_36 [a] = new SoalKuis ();
 		level_36 [a].isi_soal = "Kakinya ada 4 dan bisa terbang. Apakah itu?";
-		level_36 [a].jawaban = "";
+		level_36 [a].jawaban = "B";
 		level_36 [a].pilihanA = "Kuda terbang(Pegasus)";
 		level_36 [a].pilihanB = "2 Burung terbang";
 		level_36 [a].pilihanC = "Naga";

@@ -1,0 +1,4 @@
+public class DaftarSoal
+{
+	public SoalKuis[] soal;
+}

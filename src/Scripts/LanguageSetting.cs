@@ -1,0 +1,5 @@
+using UnityEngine;
+
+public class LanguageSetting : MonoBehaviour {
+  public static string language = "Indonesia";
+}

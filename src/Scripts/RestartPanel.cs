@@ -1,0 +1,5 @@
+using UnityEngine;
+
+public class RestartPanel : MonoBehaviour {
+  public static string cash = string.Empty;
+}

@@ -99,6 +99,12 @@ public class Host {
     Input.mouseButtonUp = false;
   }
 
+  // Clicks the button that closes a panel and steps until the panel is back up at its hidden height.
+  public static void Close(string button, string panel) {
+    Click(button);
+    StepWhile(() => Height(panel) <= 10.7f);
+  }
+
   public static void Press(KeyCode key) {
     Input.keyDown = key;
     Step();
@@ -126,24 +132,21 @@ public class Program {
     AskAudiencePanel.askAudienceState = AskAudiencePanel.AskAudienceState.appear;
     Host.StepWhile(() => !AskAudiencePanel.showBarChart);
     PrintScreen();
-    Host.Click("close");
-    Host.StepWhile(() => Host.Height("audience_panel") <= 10.7f);
+    Host.Close("close", "audience_panel");
     Console.WriteLine("  close: the panel is back up at y " + Host.Height("audience_panel"));
 
     Console.WriteLine("\n2. Phone a friend");
     PhoneFriendPanel.phoneFriendState = PhoneFriendPanel.PhoneFriendState.appear;
     Host.StepWhile(() => !PhoneFriendPanel.showPhoneWords);
     PrintScreen();
-    Host.Click("close");
-    Host.StepWhile(() => Host.Height("phone_panel") <= 10.7f);
+    Host.Close("close", "phone_panel");
     Console.WriteLine("  close: the panel is back up at y " + Host.Height("phone_panel"));
 
     Console.WriteLine("\n3. Pass");
     PassPanel.isWantToPass = true;
     OpenPass();
     Console.WriteLine("  button_pass clickable: " + GameObject.Find("button_pass").GetComponent<BoxCollider2D>().enabled);
-    Host.Click("no_pass");
-    Host.StepWhile(() => Host.Height("pass_panel") <= 10.7f);
+    Host.Close("no_pass", "pass_panel");
     Console.WriteLine("  no_pass: " + PassPanel.passState + " at y " + Host.Height("pass_panel") + ", disableClick " + PilihanGandaPotrait.disableClick
       + ", button_pass clickable: " + GameObject.Find("button_pass").GetComponent<BoxCollider2D>().enabled);
     OpenPass();
@@ -154,8 +157,7 @@ public class Program {
     Console.WriteLine("\n4. Exit (in a new game scene)");
     Host.BuildGame();
     OpenExit();
-    Host.Click("no_exit");
-    Host.StepWhile(() => Host.Height("exit_panel") <= 10.7f);
+    Host.Close("no_exit", "exit_panel");
     Console.WriteLine("  no_exit: " + ExitPanel.exitState + " at y " + Host.Height("exit_panel"));
     OpenExit();
     Admob.asked.Clear();

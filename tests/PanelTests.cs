@@ -26,8 +26,7 @@ public class AskAudienceTests {
     Assert.Equal(100, Votes().Sum());
     Assert.Null(GameObject.Find("button_audience"));
 
-    Host.Click("close");
-    Host.StepWhile(() => Host.Height("audience_panel") <= 10.7f);
+    Host.Close("close", "audience_panel");
     Assert.True(Host.Height("audience_panel") > 10.7f);
     Assert.Empty(Votes());
     Assert.NotNull(GameObject.Find("button_audience"));
@@ -152,8 +151,7 @@ public class ExitTests {
     Host.BuildGame();
     Open();
     Assert.Null(GameObject.Find("button_exit"));
-    Host.Click(button);
-    Host.StepWhile(() => Host.Height("exit_panel") <= 10.7f);
+    Host.Close(button, "exit_panel");
     Assert.Equal(ExitPanel.ExitState.disappear, ExitPanel.exitState);
     Assert.True(Host.Height("exit_panel") > 10.7f);
     Assert.NotNull(GameObject.Find("button_exit"));

@@ -25,6 +25,9 @@ public class AskAudienceTests {
     Open();
     Assert.Equal(100, Votes().Sum());
     Assert.Null(GameObject.Find("button_audience"));
+    Texture2D bar = GUI.skin.box.normal.background;
+    Host.Step();
+    Assert.Same(bar, GUI.skin.box.normal.background);
 
     Host.Close("close", "audience_panel");
     Assert.True(Host.Height("audience_panel") > 10.7f);

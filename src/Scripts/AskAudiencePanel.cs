@@ -72,6 +72,7 @@ public class AskAudiencePanel : MonoBehaviour {
   }
 
   int[] percentage = new int[4] { 0, 0, 0, 0 };
+  Texture2D tex;
   public void getPercentage() {
     String jawabanBenar = Millionaire.jawabanBenar;
     String[] opsi = new string[] { "A", "B", "C", "D" };
@@ -114,10 +115,12 @@ public class AskAudiencePanel : MonoBehaviour {
     style.fontSize = 30;
     String message = String.Empty;
 
-    Texture2D tex = new Texture2D(1, 1);
+    if (tex == null) {
+      tex = new Texture2D(1, 1);
 
-    tex.SetPixel(0, 0, Color.cyan);
-    tex.Apply();
+      tex.SetPixel(0, 0, Color.cyan);
+      tex.Apply();
+    }
     GUI.skin.box.normal.background = tex;
     if (showBarChart) {
       style.normal.textColor = Color.yellow;

@@ -4,7 +4,7 @@ using UnityEngine;
 
 public class ExitPanel : MonoBehaviour {
 
-  GameObject gameobjectPass;
+  GameObject gameobjectExit;
 
   public enum ExitState {
     appear,
@@ -26,7 +26,7 @@ public class ExitPanel : MonoBehaviour {
     RestartPanel.cash = string.Empty;
     isWantToExit = false;
     messages = string.Empty;
-    gameobjectPass = GameObject.Find("exit_panel");
+    gameobjectExit = GameObject.Find("exit_panel");
     exitState = ExitState.disappear;
     isActived = false;
     showMessages = false;
@@ -42,8 +42,8 @@ public class ExitPanel : MonoBehaviour {
 
     if (exitState == ExitState.appear) {
       setActiveMainButton(false);
-      if (gameobjectPass.transform.position.y >= 2f) {
-        gameobjectPass.transform.Translate((Vector3.down) * (Time.deltaTime * 20), Space.World);
+      if (gameobjectExit.transform.position.y >= 2f) {
+        gameobjectExit.transform.Translate((Vector3.down) * (Time.deltaTime * 20), Space.World);
       } else {
         showMessages = true;
       }
@@ -51,8 +51,8 @@ public class ExitPanel : MonoBehaviour {
     } else {
       showMessages = false;
       setActiveMainButton(true);
-      if (gameobjectPass.transform.position.y <= 10.7) {
-        gameobjectPass.transform.Translate((Vector3.up) * (Time.deltaTime * 20), Space.World);
+      if (gameobjectExit.transform.position.y <= 10.7) {
+        gameobjectExit.transform.Translate((Vector3.up) * (Time.deltaTime * 20), Space.World);
       }
       isActived = true;
     }

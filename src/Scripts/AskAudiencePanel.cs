@@ -87,7 +87,7 @@ public class AskAudiencePanel : MonoBehaviour {
     int percBenar = UnityEngine.Random.Range(tingkatAudience, 80);
     Debug.Log("Correct Percent: " + percBenar);
     //bagi jadi 4. 
-    int i = 0, n = percBenar, randTemp = 0, rangeStart = 0, range = 0, yang_keberapa = 0, temp = 0;
+    int i = 0, n = percBenar, range = 0, yang_keberapa = 0;
     foreach (String st in opsi) {
       if (st.Equals(jawabanBenar)) {
         pc[i] = percBenar;
@@ -113,7 +113,6 @@ public class AskAudiencePanel : MonoBehaviour {
     GUIStyle style = new GUIStyle();
     style.alignment = TextAnchor.MiddleCenter;
     style.fontSize = 30;
-    String message = String.Empty;
 
     if (tex == null) {
       tex = new Texture2D(1, 1);

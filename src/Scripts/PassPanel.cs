@@ -17,7 +17,6 @@ public class PassPanel : MonoBehaviour {
   public static string cash = string.Empty;
 
   public GameObject[] mainListButtonName;
-  GameObject[] gameobjectMainButton;
 
   public static bool isActived = false;
   public static bool showMessages = false;

@@ -1,6 +1,6 @@
 // The example: plays the Unity host for the game's scripts. It builds the objects that the game
 // scene and the game-over scene would hold, attaches the scripts, runs their frames and clicks,
-// and prints what each job did: what the screen shows and what the stand-ins were asked.
+// and prints after each step what the screen shows and what the stand-ins were asked.
 // Run: dotnet run --project example -- [Indonesia|English] [level 1-40] [question 1-10]
 using System;
 using System.Collections.Generic;
